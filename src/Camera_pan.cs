@@ -6,6 +6,7 @@ using UnityEngine;
 [Serializable]
 public partial class Camera_pan : MonoBehaviour
 {
+    public GameObject Layer_1, Layer_3, Layer_4;
     public Camera_pan()
     {
     }
